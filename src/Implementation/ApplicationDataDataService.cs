@@ -1,0 +1,25 @@
+namespace LightSwitchApplication.Implementation
+{
+    using System.CodeDom.Compiler;
+    using System.Data.Objects;
+    using System.Diagnostics;
+    using System.Diagnostics.CodeAnalysis;
+    using Microsoft.LightSwitch;
+    using Microsoft.LightSwitch.Model;
+    using Microsoft.LightSwitch.Runtime;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "14.0.0.0")]
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public class ApplicationDataDataService : Microsoft.LightSwitch.ServerGenerated.Implementation.DataService<ApplicationData>
+    {
+        public ApplicationDataDataService() : 
+                base()
+        {
+        }
+        
+        protected override Microsoft.LightSwitch.IDataService GetDataService(Microsoft.LightSwitch.IDataWorkspace dataWorkspace)
+        {
+            return ((DataWorkspace)(dataWorkspace)).ApplicationData;
+        }
+    }
+}
