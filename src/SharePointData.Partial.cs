@@ -10,6 +10,7 @@ namespace LightSwitchApplication
     using Microsoft.LightSwitch.Framework;
     using Microsoft.LightSwitch.Framework.Base;
     using Microsoft.LightSwitch.Details;
+    using Microsoft.LightSwitch.Details.Framework;
     using Microsoft.LightSwitch.Details.Framework.Base;
     
     /// <summary>

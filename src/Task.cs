@@ -952,7 +952,6 @@ namespace LightSwitchApplication
             /// This interface defines the storage requirements for properties associated with "Task".
             /// </summary>
             [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "14.0.0.0")]
-            [System.Diagnostics.DebuggerNonUserCode]
             public interface IImplementation : global::Microsoft.LightSwitch.Internal.IEntityImplementation
             {
                 global::System.Int32 Id { [System.Diagnostics.DebuggerStepThrough] get; [System.Diagnostics.DebuggerStepThrough] set; }

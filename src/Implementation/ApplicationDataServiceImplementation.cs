@@ -107,7 +107,9 @@ namespace LightSwitchApplication.Implementation
             }
             return null;
         }
-        private static System.Data.Metadata.Edm.MetadataWorkspace __workspace = new System.Data.Metadata.Edm.MetadataWorkspace(new string[] {
+        // Built when CreateObjectContext asks for it, not when the class is first used, so that a
+        // host without the model's metadata resources can still create this implementation.
+        private static System.Data.Metadata.Edm.MetadataWorkspace __workspace => new System.Data.Metadata.Edm.MetadataWorkspace(new string[] {
                     "res://*/ApplicationData.csdl",
                     "res://*/ApplicationData.ssdl",
                     "res://*/ApplicationData.msl"}, new System.Reflection.Assembly[] {

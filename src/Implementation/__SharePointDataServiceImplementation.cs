@@ -15,18 +15,18 @@ namespace LightSwitchApplication.Implementation
         }
 
         /// <summary>
-        /// Builds outer entities for the two types this service knows and leaves every other type
-        /// to the base class.
+        /// Builds implementation entities for the two types this service knows and leaves every
+        /// other type to the base class.
         /// </summary>
         protected override object CreateObject(global::System.Type type)
         {
-            if (type == typeof(global::LightSwitchApplication.TaskDocument))
+            if (type == typeof(global::LightSwitchApplication.Implementation.TaskDocument))
             {
-                return new global::LightSwitchApplication.TaskDocument();
+                return new global::LightSwitchApplication.Implementation.TaskDocument();
             }
-            else if (type == typeof(global::LightSwitchApplication.UserInformationList))
+            else if (type == typeof(global::LightSwitchApplication.Implementation.UserInformationList))
             {
-                return new global::LightSwitchApplication.UserInformationList();
+                return new global::LightSwitchApplication.Implementation.UserInformationList();
             }
 
             return base.CreateObject(type);
@@ -44,18 +44,18 @@ namespace LightSwitchApplication.Implementation
         }
 
         /// <summary>
-        /// Creates a fresh outer entity per requested type; add a branch here whenever a new entity
+        /// Creates a fresh implementation entity per requested outer type; add a branch here whenever a new entity
         /// type is added to the service.
         /// </summary>
         protected override global::Microsoft.LightSwitch.Internal.IEntityImplementation CreateEntityImplementation<T>()
         {
             if (typeof(T) == typeof(global::LightSwitchApplication.TaskDocument))
             {
-                return new global::LightSwitchApplication.TaskDocument();
+                return new global::LightSwitchApplication.Implementation.TaskDocument();
             }
             else if (typeof(T) == typeof(global::LightSwitchApplication.UserInformationList))
             {
-                return new global::LightSwitchApplication.UserInformationList();
+                return new global::LightSwitchApplication.Implementation.UserInformationList();
             }
 
             // Unlike CreateObject, this returns null instead of deferring to the base class, so
@@ -74,16 +74,16 @@ namespace LightSwitchApplication.Implementation
         }
 
         /// <summary>
-        /// Maps each app entity type to the list item type the data context uses; the pairs must
+        /// Maps each implementation entity type to the list item type the data context uses; the pairs must
         /// agree with those built in ConvertEntity and matched in UpdateResult.
         /// </summary>
         protected override global::System.Type ConvertType(global::System.Type outerType)
         {
-            if (outerType == typeof(global::LightSwitchApplication.TaskDocument))
+            if (outerType == typeof(global::LightSwitchApplication.Implementation.TaskDocument))
             {
                 return typeof(global::SharePointData.SharePointDataService.TaskDocumentsItem);
             }
-            else if (outerType == typeof(global::LightSwitchApplication.UserInformationList))
+            else if (outerType == typeof(global::LightSwitchApplication.Implementation.UserInformationList))
             {
                 return typeof(global::SharePointData.SharePointDataService.UserInformationListItem);
             }
@@ -94,7 +94,7 @@ namespace LightSwitchApplication.Implementation
 
         protected override object ConvertEntity(object outerEntity)
         {
-            global::LightSwitchApplication.TaskDocument outerTaskDocument = outerEntity as global::LightSwitchApplication.TaskDocument;
+            global::LightSwitchApplication.Implementation.TaskDocument outerTaskDocument = outerEntity as global::LightSwitchApplication.Implementation.TaskDocument;
             // Only the fields the app may set are copied in; server-computed ones such as Created,
             // Modified, Path and Version are left unset, since the list fills them in on save and
             // UpdateResult copies them back afterwards.
@@ -116,7 +116,7 @@ namespace LightSwitchApplication.Implementation
                 return innerTaskDocumentsItem;
             }
 
-            global::LightSwitchApplication.UserInformationList outerUserInformationList = outerEntity as global::LightSwitchApplication.UserInformationList;
+            global::LightSwitchApplication.Implementation.UserInformationList outerUserInformationList = outerEntity as global::LightSwitchApplication.Implementation.UserInformationList;
             if (outerUserInformationList != null)
             {
                 // ConvertEntity will be called when the outer entity is a create or a delete target.
@@ -139,7 +139,7 @@ namespace LightSwitchApplication.Implementation
             // calling SubmitChanges with a modified or new entity.  This method should
             // copy key and computed values from the inner result to the outer entity, if necessary.
 
-            global::LightSwitchApplication.TaskDocument outerTaskDocument = outerEntity as global::LightSwitchApplication.TaskDocument;
+            global::LightSwitchApplication.Implementation.TaskDocument outerTaskDocument = outerEntity as global::LightSwitchApplication.Implementation.TaskDocument;
             // Both casts must succeed for a branch to run; a TaskDocument paired with a result of
             // another inner type drops through to the next branch and then to the base class.
             global::SharePointData.SharePointDataService.TaskDocumentsItem innerTaskDocumentsItem = innerResult as global::SharePointData.SharePointDataService.TaskDocumentsItem;
@@ -171,7 +171,7 @@ namespace LightSwitchApplication.Implementation
             }
             else
             {
-                global::LightSwitchApplication.UserInformationList outerUserInformationList = outerEntity as global::LightSwitchApplication.UserInformationList;
+                global::LightSwitchApplication.Implementation.UserInformationList outerUserInformationList = outerEntity as global::LightSwitchApplication.Implementation.UserInformationList;
                 global::SharePointData.SharePointDataService.UserInformationListItem innerUserInformationListItem = innerResult as global::SharePointData.SharePointDataService.UserInformationListItem;
                 // Far more fields come back than ConvertEntity sends (only Id, ContentType and the
                 // two user ids go in), so profile values such as Name, Account and WorkEmail reach
@@ -279,22 +279,22 @@ namespace LightSwitchApplication.Implementation
     public class __TypeMapping : global::Microsoft.LightSwitch.Internal.ITypeMappingProvider
     {
         /// <summary>
-        /// Each definition type maps to itself; Task is listed although this file's data service
-        /// does not handle it, since the mapping covers the whole app.
+        /// Each definition type maps to its implementation type; Task is listed although this
+        /// file's data service does not handle it, since the mapping covers the whole app.
         /// </summary>
         global::System.Type Microsoft.LightSwitch.Internal.ITypeMappingProvider.GetImplementationType(global::System.Type definitionType)
         {
             if (typeof(global::LightSwitchApplication.Task) == definitionType)
             {
-                return typeof(global::LightSwitchApplication.Task);
+                return typeof(global::LightSwitchApplication.Implementation.Task);
             }
             else if (typeof(global::LightSwitchApplication.TaskDocument) == definitionType)
             {
-                return typeof(global::LightSwitchApplication.TaskDocument);
+                return typeof(global::LightSwitchApplication.Implementation.TaskDocument);
             }
             else if (typeof(global::LightSwitchApplication.UserInformationList) == definitionType)
             {
-                return typeof(global::LightSwitchApplication.UserInformationList);
+                return typeof(global::LightSwitchApplication.Implementation.UserInformationList);
             }
 
             // Any type not listed gives null, so callers must handle a missing mapping.

@@ -1,0 +1,1 @@
+namespace SharePointSite { class P { static void Main() {} } }
