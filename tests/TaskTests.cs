@@ -11,16 +11,10 @@ namespace Tests
 
     public class TaskTests
     {
-        internal static void SignIn(string user, string hostUrl)
-        {
-            HttpContext.Current = new HttpContext(new HttpRequest("", "http://localhost/", "SPHostUrl=" + Uri.EscapeDataString(hostUrl)), new HttpResponse(new StringWriter()));
-            HttpContext.Current.User = new GenericPrincipal(new GenericIdentity(user ?? ""), new string[0]);
-        }
-
         [Fact]
         public void AddedTasksGetTaskIdHostUrlIdentityAndCreator()
         {
-            SignIn("alice", "https://contoso.sharepoint.com/sites/dev");
+            Support.SignIn("alice", "https://contoso.sharepoint.com/sites/dev");
             using (ServerApplicationContext context = ServerApplicationContext.CreateContext())
             {
                 Task first = context.DataWorkspace.ApplicationData.Tasks.AddNew();

@@ -228,7 +228,9 @@ namespace Microsoft.SharePoint.Client
 
     public class List : ClientObject
     {
+        private readonly Dictionary<string, object> changes = new Dictionary<string, object>();
         private FieldCollection fields;
+        private string description;
 
         internal List(ClientContext context, string title)
         {
@@ -243,7 +245,20 @@ namespace Microsoft.SharePoint.Client
 
         public int ItemCount { get; private set; }
 
-        public string Description { get; set; }
+        /// <summary>A value set here is kept until Update sends it.</summary>
+        public string Description
+        {
+            get
+            {
+                return this.description;
+            }
+
+            set
+            {
+                this.description = value;
+                this.changes["Description"] = value;
+            }
+        }
 
         public FieldCollection Fields
         {
@@ -252,7 +267,9 @@ namespace Microsoft.SharePoint.Client
 
         public void Update()
         {
-            this.Context.Enqueue(() => this.Context.Send("POST", this.Path, new Dictionary<string, object> { { "Description", this.Description } }));
+            Dictionary<string, object> values = new Dictionary<string, object>(this.changes);
+            this.changes.Clear();
+            this.Context.Enqueue(() => this.Context.Send("POST", this.Path, values));
         }
 
         internal override void Load()
@@ -265,7 +282,10 @@ namespace Microsoft.SharePoint.Client
             this.Title = (string)values["Title"];
             this.EntityTypeName = (string)values["EntityTypeName"];
             this.ItemCount = Convert.ToInt32(values["ItemCount"]);
-            this.Description = values["Description"] as string;
+            if (!this.changes.ContainsKey("Description"))
+            {
+                this.description = values["Description"] as string;
+            }
         }
     }
 
