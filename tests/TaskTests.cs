@@ -1,6 +1,7 @@
 namespace Tests
 {
     using System;
+    using System.Collections.Generic;
     using System.Linq;
     using LightSwitchApplication;
     using Microsoft.LightSwitch;
@@ -93,7 +94,7 @@ namespace Tests
             Support.SignIn("alice", HostUrl);
             using (ServerApplicationContext context = ServerApplicationContext.CreateContext())
             {
-                Assert.Throws<InvalidOperationException>(() => context.DataWorkspace.ApplicationData.Tasks_Single(int.MaxValue));
+                Assert.Throws<KeyNotFoundException>(() => context.DataWorkspace.ApplicationData.Tasks_Single(int.MaxValue));
                 Assert.Null(context.DataWorkspace.ApplicationData.Tasks_SingleOrDefault(int.MaxValue));
             }
         }

@@ -849,7 +849,7 @@ namespace Microsoft.LightSwitch.Details.Framework
                 object found = key == null ? null : set.FindById(Convert.ToInt32(key));
                 if (found == null && !orDefault)
                 {
-                    throw new InvalidOperationException("No " + setName + " entity has the key " + key + ".");
+                    throw new KeyNotFoundException("No " + setName + " entity has the key " + key + ".");
                 }
                 return (TEntity)found;
             }
