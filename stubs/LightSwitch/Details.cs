@@ -155,11 +155,15 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             return entry.GetData(this.Owner);
         }
 
-        internal static TSet Create<TSet>(TDetails owner)
+        /// <summary>The set kept in the field, created for its owner on first use.</summary>
+        internal static TSet Get<TSet>(ref TSet field, TDetails owner)
         {
-            TSet set = Activator.CreateInstance<TSet>();
-            ((DetailsSet<TDetails>)(object)set).Owner = owner;
-            return set;
+            if (field == null)
+            {
+                field = Activator.CreateInstance<TSet>();
+                ((DetailsSet<TDetails>)(object)field).Owner = owner;
+            }
+            return field;
         }
     }
 
@@ -374,17 +378,17 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         public TPropertySet Properties
         {
-            get { return this.properties != null ? this.properties : (this.properties = DetailsSet<TDetails>.Create<TPropertySet>((TDetails)(object)this)); }
+            get { return DetailsSet<TDetails>.Get(ref this.properties, (TDetails)(object)this); }
         }
 
         public TCommandSet Commands
         {
-            get { return this.commands != null ? this.commands : (this.commands = DetailsSet<TDetails>.Create<TCommandSet>((TDetails)(object)this)); }
+            get { return DetailsSet<TDetails>.Get(ref this.commands, (TDetails)(object)this); }
         }
 
         public TMethodSet Methods
         {
-            get { return this.methods != null ? this.methods : (this.methods = DetailsSet<TDetails>.Create<TMethodSet>((TDetails)(object)this)); }
+            get { return DetailsSet<TDetails>.Get(ref this.methods, (TDetails)(object)this); }
         }
 
         public TValue GetImplementationValue<TValue, TValueDetails>(EntityReferenceProperty<TEntity, TDetails, TValue>.Entry entry, ref EntityReferenceProperty<TEntity, TDetails, TValue>.Data data)
@@ -466,12 +470,12 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         public TPropertySet Properties
         {
-            get { return this.properties != null ? this.properties : (this.properties = DetailsSet<TDetails>.Create<TPropertySet>((TDetails)(object)this)); }
+            get { return DetailsSet<TDetails>.Get(ref this.properties, (TDetails)(object)this); }
         }
 
         public TMethodSet Methods
         {
-            get { return this.methods != null ? this.methods : (this.methods = DetailsSet<TDetails>.Create<TMethodSet>((TDetails)(object)this)); }
+            get { return DetailsSet<TDetails>.Get(ref this.methods, (TDetails)(object)this); }
         }
     }
 
@@ -496,7 +500,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         public TPropertySet Properties
         {
-            get { return this.properties != null ? this.properties : (this.properties = DetailsSet<TDetails>.Create<TPropertySet>((TDetails)(object)this)); }
+            get { return DetailsSet<TDetails>.Get(ref this.properties, (TDetails)(object)this); }
         }
     }
 

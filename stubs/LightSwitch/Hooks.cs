@@ -306,17 +306,17 @@ namespace Microsoft.LightSwitch.Details.Framework.Server
 
         public TPropertySet Properties
         {
-            get { return this.properties != null ? this.properties : (this.properties = DetailsSet<TDetails>.Create<TPropertySet>((TDetails)(object)this)); }
+            get { return DetailsSet<TDetails>.Get(ref this.properties, (TDetails)(object)this); }
         }
 
         public TCommandSet Commands
         {
-            get { return this.commands != null ? this.commands : (this.commands = DetailsSet<TDetails>.Create<TCommandSet>((TDetails)(object)this)); }
+            get { return DetailsSet<TDetails>.Get(ref this.commands, (TDetails)(object)this); }
         }
 
         public TMethodSet Methods
         {
-            get { return this.methods != null ? this.methods : (this.methods = DetailsSet<TDetails>.Create<TMethodSet>((TDetails)(object)this)); }
+            get { return DetailsSet<TDetails>.Get(ref this.methods, (TDetails)(object)this); }
         }
     }
 
