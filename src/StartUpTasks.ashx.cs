@@ -36,51 +36,53 @@ namespace LightSwitchApplication
                 if (user.IsAuthenticated)
                 {
                     //add the new LightSwitch list
-                    ClientContext ctx = sac.Application.SharePoint.GetHostWebClientContext();
-
-                    var web = ctx.Web;
-                    ctx.Load(ctx.Web);
-                    // Load only queues the request; ExecuteQuery makes the round trip that fills
-                    // web.
-                    ctx.ExecuteQuery();
-
-                    var lists = web.Lists;
-                    ctx.Load(lists);
-                    ctx.ExecuteQuery();
-
-                    // SingleOrDefault gives null when no list has that EntityTypeName, and throws
-                    // if more than one does.
-                    var objTaskDocsList = lists.ToList().Where(objTaskDocument => objTaskDocument.EntityTypeName == "TaskDocuments").SingleOrDefault();
-
-                    if (objTaskDocsList != null)
+                    using (ClientContext ctx = sac.Application.SharePoint.GetHostWebClientContext())
                     {
-                        SPSettings.Add(new setting { Type = "TaskDocuments SharePoint List [Exists]", Value = string.Format("Title: {0} - EntityTypeName: {1} - ItemCount: {2}", objTaskDocsList.Title, objTaskDocsList.EntityTypeName, objTaskDocsList.ItemCount) });
-                    }
+
+                        var web = ctx.Web;
+                        ctx.Load(ctx.Web);
+                        // Load only queues the request; ExecuteQuery makes the round trip that fills
+                        // web.
+                        ctx.ExecuteQuery();
+
+                        var lists = web.Lists;
+                        ctx.Load(lists);
+                        ctx.ExecuteQuery();
+
+                        // SingleOrDefault gives null when no list has that EntityTypeName, and throws
+                        // if more than one does.
+                        var objTaskDocsList = lists.ToList().Where(objTaskDocument => objTaskDocument.EntityTypeName == "TaskDocuments").SingleOrDefault();
+
+                        if (objTaskDocsList != null)
+                        {
+                            SPSettings.Add(new setting { Type = "TaskDocuments SharePoint List [Exists]", Value = string.Format("Title: {0} - EntityTypeName: {1} - ItemCount: {2}", objTaskDocsList.Title, objTaskDocsList.EntityTypeName, objTaskDocsList.ItemCount) });
+                        }
                         
-                    else
-                    {
-                        ListCreationInformation createInfo = new ListCreationInformation();
-                        createInfo.Title = "TaskDocuments";
-                        createInfo.TemplateType = (int)ListTemplateType.DocumentLibrary;
-                        List myList = web.Lists.Add(createInfo);
-                        myList.Description = "Task Documents";
-                        // Sends the create request; the field is added in a second round trip.
-                        ctx.ExecuteQuery();
+                        else
+                        {
+                            ListCreationInformation createInfo = new ListCreationInformation();
+                            createInfo.Title = "TaskDocuments";
+                            createInfo.TemplateType = (int)ListTemplateType.DocumentLibrary;
+                            List myList = web.Lists.Add(createInfo);
+                            myList.Description = "Task Documents";
+                            // Sends the create request; the field is added in a second round trip.
+                            ctx.ExecuteQuery();
 
-                        // The true argument also adds the TaskID field to the library's default
-                        // view.
-                        Field fld = myList.Fields.AddFieldAsXml("<Field DisplayName='TaskID' Type='Text' />", true, AddFieldOptions.DefaultValue);
-                        FieldNumber fldPercent = ctx.CastTo<FieldNumber>(fld);
-                        myList.Update();
-                        ctx.ExecuteQuery();
+                            // The true argument also adds the TaskID field to the library's default
+                            // view.
+                            Field fld = myList.Fields.AddFieldAsXml("<Field DisplayName='TaskID' Type='Text' />", true, AddFieldOptions.DefaultValue);
+                            FieldNumber fldPercent = ctx.CastTo<FieldNumber>(fld);
+                            myList.Update();
+                            ctx.ExecuteQuery();
 
-                        // Re-read by the title set above so the reported values come from the
-                        // server.
-                        var newList = web.Lists.GetByTitle("TaskDocuments");
-                        ctx.Load(newList);
-                        ctx.ExecuteQuery();
+                            // Re-read by the title set above so the reported values come from the
+                            // server.
+                            var newList = web.Lists.GetByTitle("TaskDocuments");
+                            ctx.Load(newList);
+                            ctx.ExecuteQuery();
 
-                        SPSettings.Add(new setting { Type = "TaskDocuments SharePoint List [Created]", Value = string.Format("Title: {0} - EntityTypeName: {1} - ItemCount: {2}", newList.Title, newList.EntityTypeName, newList.ItemCount) });
+                            SPSettings.Add(new setting { Type = "TaskDocuments SharePoint List [Created]", Value = string.Format("Title: {0} - EntityTypeName: {1} - ItemCount: {2}", newList.Title, newList.EntityTypeName, newList.ItemCount) });
+                        }
                     }
                 }
                 else
