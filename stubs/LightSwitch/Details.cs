@@ -481,8 +481,6 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
     public abstract class DataWorkspaceDetails<TDataWorkspace, TDetails>
     {
-        internal IDataWorkspace Workspace;
-
         public static TDataService GetValue<TDataService>(TDataWorkspace workspace, DataWorkspaceDataServiceProperty<TDataWorkspace, TDetails, TDataService>.Entry entry)
         {
             DataWorkspaceDataServiceProperty<TDataWorkspace, TDetails, TDataService>.Data data = entry.GetData(((DataWorkspace<TDataWorkspace, TDetails>)(object)workspace).Details);

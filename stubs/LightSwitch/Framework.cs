@@ -98,10 +98,7 @@ namespace Microsoft.LightSwitch
         public ValidationException(IEnumerable<string> errors)
             : base(string.Join(" ", errors))
         {
-            this.Errors = errors.ToList();
         }
-
-        public IList<string> Errors { get; private set; }
     }
 
     public class ConcurrencyException : Exception
@@ -327,7 +324,7 @@ namespace Microsoft.LightSwitch.Internal
         IEntityImplementation CreateImplementation<T>();
 
         /// <summary>The rows of a set, all of them or those whose property equals the value.</summary>
-        IList<IEntityImplementation> Query(Type entityType, string entitySetName, string property, object value);
+        IList<IEntityImplementation> Query(Type entityType, string property, object value);
 
         /// <summary>The entities a navigation property of a stored entity leads to; null when the store keeps none.</summary>
         IList<IEntityImplementation> QueryNavigation(IEntityImplementation owner, string navigation, Type targetType);
@@ -443,7 +440,7 @@ namespace Microsoft.LightSwitch.Framework
             try
             {
                 IDataServiceImplementation implementation = ((IDataServiceImplementationHolder)service).Implementation;
-                List<T> result = this.Materialize(implementation.Query(typeof(T), this.Details.Name, property, value));
+                List<T> result = this.Materialize(implementation.Query(typeof(T), property, value));
                 Func<object, bool> filter = hooks == null ? null : hooks.Filter(service);
                 if (filter != null)
                 {
@@ -609,7 +606,6 @@ namespace Microsoft.LightSwitch.Framework.Base
         protected DataWorkspace()
         {
             this.Details = Activator.CreateInstance<TDetails>();
-            ((DataWorkspaceDetails<TDataWorkspace, TDetails>)(object)this.Details).Workspace = this;
         }
 
         public TDetails Details { get; private set; }

@@ -78,9 +78,9 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
             return this.CreateEntityImplementation<T>();
         }
 
-        IList<IEntityImplementation> IDataServiceImplementation.Query(Type entityType, string entitySetName, string property, object value)
+        IList<IEntityImplementation> IDataServiceImplementation.Query(Type entityType, string property, object value)
         {
-            return this.Query(entityType, entitySetName, property, value);
+            return this.Query(entityType, property, value);
         }
 
         IList<IEntityImplementation> IDataServiceImplementation.QueryNavigation(IEntityImplementation owner, string navigation, Type targetType)
@@ -121,7 +121,7 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
             return table;
         }
 
-        internal virtual IList<IEntityImplementation> Query(Type entityType, string entitySetName, string property, object value)
+        internal virtual IList<IEntityImplementation> Query(Type entityType, string property, object value)
         {
             this.Connect();
             Type type = this.ImplementationType(entityType);
@@ -378,7 +378,7 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
             }
         }
 
-        internal override IList<IEntityImplementation> Query(Type entityType, string entitySetName, string property, object value)
+        internal override IList<IEntityImplementation> Query(Type entityType, string property, object value)
         {
             Type type = this.ImplementationType(entityType);
             string uri = this.SetName(type);

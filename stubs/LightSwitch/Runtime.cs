@@ -87,19 +87,24 @@ namespace Microsoft.LightSwitch
             return EntitySets(service).First(s => s.Name == name);
         }
 
-        internal static EntitySet<T> FindSet<T>(IDataWorkspace workspace)
+        internal static IEntitySet FindSet(IDataWorkspace workspace, Type entityType)
         {
             foreach (IDataService service in DataServices(workspace, true))
             {
                 foreach (IEntitySet set in EntitySets(service))
                 {
-                    if (set.EntityType == typeof(T))
+                    if (set.EntityType == entityType)
                     {
-                        return (EntitySet<T>)set;
+                        return set;
                     }
                 }
             }
-            throw new InvalidOperationException("No entity set of " + typeof(T).Name + " in the workspace.");
+            throw new InvalidOperationException("No entity set of " + entityType.Name + " in the workspace.");
+        }
+
+        internal static EntitySet<T> FindSet<T>(IDataWorkspace workspace)
+        {
+            return (EntitySet<T>)FindSet(workspace, typeof(T));
         }
 
         internal static IEntityDetails DetailsOf(object entity)

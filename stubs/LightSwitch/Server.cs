@@ -219,12 +219,9 @@ namespace Microsoft.LightSwitch.Framework.Server
 
         internal ServerApplicationBase(IServiceApplicationDefinition applicationDefinition, IDispatcher logicDispatcher)
         {
-            this.Definition = applicationDefinition;
             this.Dispatcher = logicDispatcher;
             Instance = this;
         }
-
-        public IServiceApplicationDefinition Definition { get; private set; }
 
         public IDispatcher Dispatcher { get; private set; }
 

@@ -193,7 +193,7 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
                 {
                     IEntityDetails details = RuntimeServices.DetailsOf(entity);
                     IDataWorkspace workspace = details.Set.DataService.Details.DataWorkspace;
-                    IEntitySet target = RuntimeServices.DataServices(workspace, true).SelectMany(RuntimeServices.EntitySets).First(s => s.EntityType == type);
+                    IEntitySet target = RuntimeServices.FindSet(workspace, type);
                     value = target.FindById(Convert.ToInt32(reference["Id"], CultureInfo.InvariantCulture));
                 }
                 else if (value != null && type == typeof(byte[]))
