@@ -39,7 +39,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return (LightSwitchApplication.DataWorkspace)(object)((global::Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<global::Microsoft.LightSwitch.Framework.EntitySet<Task>,global::Microsoft.LightSwitch.Details.Framework.EntitySetDetails<Task>>)((global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Task,Task.DetailsClass>)base.Details).EntitySet).Details.DataService.Details.DataWorkspace;
+                return (LightSwitchApplication.DataWorkspace)((global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Task,Task.DetailsClass>)base.Details).EntitySet.Details.DataService.Details.DataWorkspace;
             }
         }
 
@@ -101,8 +101,8 @@ namespace LightSwitchApplication
         {
             get
             {
-                global::Microsoft.LightSwitch.Server.IPersonInfoFactory infoFactory = ((Microsoft.LightSwitch.Framework.Server.ServerApplication<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>)LightSwitchApplication.Application.Current).GetPersonInfoFactory();
-                return (global::Microsoft.LightSwitch.Framework.Server.O365PersonInfo)(object)infoFactory.ResolvePerson(this.TaskUser);
+                global::Microsoft.LightSwitch.Server.IPersonInfoFactory infoFactory = LightSwitchApplication.Application.Current.GetPersonInfoFactory();
+                return (global::Microsoft.LightSwitch.Framework.Server.O365PersonInfo)infoFactory.ResolvePerson(this.TaskUser);
             }
         }
 
@@ -177,8 +177,8 @@ namespace LightSwitchApplication
         {
             get
             {
-                global::Microsoft.LightSwitch.Server.IPersonInfoFactory infoFactory = ((Microsoft.LightSwitch.Framework.Server.ServerApplication<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>)LightSwitchApplication.Application.Current).GetPersonInfoFactory();
-                return (global::Microsoft.LightSwitch.Framework.Server.O365PersonInfo)(object)infoFactory.ResolvePerson(this.CreatedBy);
+                global::Microsoft.LightSwitch.Server.IPersonInfoFactory infoFactory = LightSwitchApplication.Application.Current.GetPersonInfoFactory();
+                return (global::Microsoft.LightSwitch.Framework.Server.O365PersonInfo)infoFactory.ResolvePerson(this.CreatedBy);
             }
         }
 
@@ -215,8 +215,8 @@ namespace LightSwitchApplication
         {
             get
             {
-                global::Microsoft.LightSwitch.Server.IPersonInfoFactory infoFactory = ((Microsoft.LightSwitch.Framework.Server.ServerApplication<LightSwitchApplication.Application, LightSwitchApplication.Application.DetailsClass>)LightSwitchApplication.Application.Current).GetPersonInfoFactory();
-                return (global::Microsoft.LightSwitch.Framework.Server.O365PersonInfo)(object)infoFactory.ResolvePerson(this.ModifiedBy);
+                global::Microsoft.LightSwitch.Server.IPersonInfoFactory infoFactory = LightSwitchApplication.Application.Current.GetPersonInfoFactory();
+                return (global::Microsoft.LightSwitch.Framework.Server.O365PersonInfo)infoFactory.ResolvePerson(this.ModifiedBy);
             }
         }
 

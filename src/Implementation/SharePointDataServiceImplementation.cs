@@ -34,12 +34,12 @@ namespace LightSwitchApplication.Implementation
 
         protected override SharePointData CreateObjectContext()
         {
-            string assemblyPath = global::System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
+            string assemblyName = global::System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
             // The three metadata parts are read as resources from the executing assembly under its
             // simple name; renaming the assembly or the model files breaks this string.
             return new SharePointData(this.GetEntityConnectionString(
                 "SharePointData",
-                "res://" + assemblyPath + "/SharePointData.csdl|res://" + assemblyPath + "/SharePointData.ssdl|res://" + assemblyPath + "/SharePointData.msl"
+                "res://" + assemblyName + "/SharePointData.csdl|res://" + assemblyName + "/SharePointData.ssdl|res://" + assemblyName + "/SharePointData.msl"
                 , "System.Data.SqlClient", true));
         }
 
