@@ -70,8 +70,7 @@ namespace LightSwitchApplication
 
                             // The true argument also adds the TaskID field to the library's default
                             // view.
-                            Field fld = myList.Fields.AddFieldAsXml("<Field DisplayName='TaskID' Type='Text' />", true, AddFieldOptions.DefaultValue);
-                            FieldNumber fldPercent = ctx.CastTo<FieldNumber>(fld);
+                            myList.Fields.AddFieldAsXml("<Field DisplayName='TaskID' Type='Text' />", true, AddFieldOptions.DefaultValue);
                             myList.Update();
                             ctx.ExecuteQuery();
 

@@ -43,13 +43,6 @@ namespace Microsoft.SharePoint.Client
             this.pending.Add(clientObject.Load);
         }
 
-        public T CastTo<T>(ClientObject obj) where T : ClientObject
-        {
-            T result = (T)Activator.CreateInstance(typeof(T), true);
-            result.CopyFrom(obj);
-            return result;
-        }
-
         public void ExecuteQuery()
         {
             Action[] work = this.pending.ToArray();
@@ -128,12 +121,6 @@ namespace Microsoft.SharePoint.Client
 
         internal virtual void Load()
         {
-        }
-
-        internal virtual void CopyFrom(ClientObject other)
-        {
-            this.Context = other.Context;
-            this.Path = other.Path;
         }
     }
 
@@ -317,10 +304,6 @@ namespace Microsoft.SharePoint.Client
     }
 
     public class Field : ClientObject
-    {
-    }
-
-    public class FieldNumber : Field
     {
     }
 
